@@ -1,0 +1,8 @@
+/*
+ * One target of a run, held in AppSession.Targets.
+ */
+namespace Obsalin;
+
+public class LeadTarget
+{
+}

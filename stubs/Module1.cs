@@ -1,0 +1,8 @@
+// Stand-in for the program's hidden-string decoder: it decodes nothing and hands the text back as it is.
+public static class Module1
+{
+    public static string SERT(string text, int key)
+    {
+        return text;
+    }
+}
